@@ -41,5 +41,9 @@ namespace CarAPILib {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(6)]
 		public virtual extern void TerminateSequence();
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispId(7)]
+		public virtual extern void Reset();
 	}
 }

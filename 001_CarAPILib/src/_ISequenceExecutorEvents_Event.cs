@@ -1,0 +1,11 @@
+namespace CarAPILib {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Event interface of the coclass; no class here declares an event, so it has no members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _ISequenceExecutorEvents_Event {
+    }
+}
