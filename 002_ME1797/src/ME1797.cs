@@ -68,6 +68,7 @@ namespace ME1797
 			startButton.Size = new Size(112, 24);
 			startButton.TabIndex = 0;
 			startButton.Text = "Flashen";
+			startButton.Click += new System.EventHandler(StartButton_Click);
 			statusLabel.AutoSize = true;
 			statusLabel.Location = new Point(8, 112);
 			statusLabel.Name = "Label2";
@@ -84,6 +85,7 @@ namespace ME1797
 			closeButton.Size = new Size(112, 24);
 			closeButton.TabIndex = 1;
 			closeButton.Text = "Schließen";
+			closeButton.Click += new System.EventHandler(CloseButton_Click);
 			selectionComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
 			selectionComboBox.Location = new Point(64, 16);
 			selectionComboBox.Name = "ComboBox1";
@@ -106,6 +108,7 @@ namespace ME1797
 			Name = "ME1797";
 			StartPosition = FormStartPosition.CenterScreen;
 			Text = "Microsoft7.1 (1797)";
+			Load += new System.EventHandler(CarDiagnostics_Load);
 			ResumeLayout(false);
 			PerformLayout();
 		}
@@ -118,6 +121,14 @@ namespace ME1797
 
 		private void CarDiagnostics_Load(object sender, EventArgs e)
 		{
+			sequenceExecutor = (CarAPILib.CoSequenceExecutor)Microsoft.VisualBasic.Interaction.CreateObject("CarAPILib.CoSequenceExecutor");
+			exchangeStorage = (CarExchangeStorageLib.IExchangeStorage)Microsoft.VisualBasic.Interaction.CreateObject("CarExchangeStorageLib.CoExchangeStorage");
+			selectionComboBox.SelectedIndex = selectionComboBox.Items.Add(new ComboBoxItem("1038250310", "1038250310"));
+		}
+
+		private void CloseButton_Click(object sender, EventArgs e)
+		{
+			Close();
 		}
 
 		private bool ApplySelectedItem(ComboBoxItem item)
@@ -218,6 +229,21 @@ namespace ME1797
 		{
 			sequenceExecutor.Reset();
 			StartDataExchange();
+		}
+
+		private void StartDataExchange()
+		{
+			progressBar.Value = 0;
+			ComboBoxItem item = (ComboBoxItem)selectionComboBox.SelectedItem;
+			if (ApplySelectedItem(item) && PrepareProgramData())
+			{
+				exchangeStorage.Clear();
+				exchangeStorage.AddItem(exchangeStorage.CreateExchangeData(programData, 0, programData.Length));
+				if (sequenceExecutor.ProcessSequence_Mikas(exchangeStorage, item.Text, true))
+				{
+					FinishSequence();
+				}
+			}
 		}
 
 		private void ProgramBootloader(object projectNameRef)
@@ -492,11 +518,44 @@ namespace CarAPIUtilities
 
 		public bool OpenDevice(CarAPILib.DeviceType deviceType, string serial, string guid)
 		{
+			string progId = null;
+			switch (deviceType)
+			{
+				case CarAPILib.DeviceType.ScanMaster:
+				case CarAPILib.DeviceType.COMPort:
+					progId = "CarAPILib.CoDiagnosticsDevice_SM";
+					break;
+				case CarAPILib.DeviceType.MMKey:
+					progId = "CarAPILib.CoDiagnosticsDevice_MMKey";
+					break;
+				case CarAPILib.DeviceType.ELM327:
+					progId = "CarAPILib.CoDiagnosticsDevice_ELM327";
+					break;
+				case CarAPILib.DeviceType.DiSco2CAN:
+					progId = "CarAPILib.CoDiagnosticsDevice_DiSco2CAN";
+					break;
+				case CarAPILib.DeviceType.ScanMasterCAN:
+					progId = "CarAPILib.CoDiagnosticsDevice_ScanMasterCAN";
+					break;
+			}
+			if (progId != null)
+			{
+				CarAPILib.IDiagnosticsDevice device = (CarAPILib.IDiagnosticsDevice)Microsoft.VisualBasic.Interaction.CreateObject(progId);
+				if (device.AttachDevice(deviceType, serial, guid))
+				{
+					diagDevice = device;
+				}
+			}
 			return DeviceOpened();
 		}
 
 		public void CloseDevice()
 		{
+			if (diagDevice != null)
+			{
+				diagDevice.DetachDevice();
+				diagDevice = null;
+			}
 		}
 	}
 }
