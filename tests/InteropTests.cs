@@ -23,5 +23,22 @@ namespace Tests
 				}
 			}
 		}
+
+		[Fact]
+		public void DerivedInterfacesRedeclareTheirBaseMembersInTheBaseVtableSlots()
+		{
+			var derived = typeof(CarAPILib.IExchangeGate).Assembly.GetTypes().Where(t => t.IsInterface && t.IsImport && t.GetMethods().Length > 0).ToList();
+			Assert.Contains(typeof(CarAPILib.IExchangeGate), derived);
+			Assert.Equal(7 + typeof(CarAPILib.IExchange).GetMethods().Length, Marshal.GetComSlotForMethodInfo(typeof(CarAPILib.IExchangeGate).GetMethod("Fire_OnRequest")));
+			foreach (var type in derived)
+			{
+				foreach (var method in type.GetInterfaces().Where(i => i.Assembly == type.Assembly).SelectMany(i => i.GetMethods()))
+				{
+					var redeclared = type.GetMethod(method.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+					Assert.True(redeclared != null, type.Name + "." + method.Name);
+					Assert.Equal(Marshal.GetComSlotForMethodInfo(method), Marshal.GetComSlotForMethodInfo(redeclared));
+				}
+			}
+		}
 	}
 }

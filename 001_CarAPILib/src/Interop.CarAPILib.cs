@@ -233,8 +233,60 @@ namespace CarAPILib
         public virtual extern bool StartListening();
         [DispId(5)]
         public virtual extern bool StopListening();
+        [DispId(6)]
+        public virtual extern bool Listening
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(7)]
+        public virtual extern double TimeFromLastSucceedExchange
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(8)]
+        public virtual extern double CurrentTime
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(9)]
+        public virtual extern IExchangeStorage exchangeStorage
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(10)]
+        public virtual extern IXMLDOMNode SettingsAsXML
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
         [DispId(11)]
         public virtual extern bool IsEqualSettings([In, MarshalAs(UnmanagedType.Interface)] IExchange exchangeObj);
+        [DispId(12)]
+        public virtual extern CoSequenceExecutor SequenceExecutor
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(13)]
+        public virtual extern CoEmulatorExecutor EmulatorExecutor
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         /// <summary>
         /// Fire_OnRequest and Fire_OnResponse raise the request and response events from outside;
         /// DispIds 14 and 15 must match the type library.

@@ -362,7 +362,8 @@ namespace ME1797
 			}
 			if (end >= binaryData.Length)
 			{
-				MessageBox.Show("Hex file is empty.", "Error");
+				MessageBox.Show("Hex file has no end marker.", "Error");
+				return;
 			}
 			BinaryWriter binaryWriter = new BinaryWriter(File.Create(fileName));
 			for (int i = 0; i < end; i++)
