@@ -1,0 +1,10 @@
+namespace CarAPILib
+{
+    public enum PowerLineState
+    {
+        
+        DisablePowerLine = 0,
+        
+        EnablePowerLine = 1,
+    }
+}

@@ -1,0 +1,10 @@
+namespace CarAPILib
+{
+    public enum SearchingState
+    {
+        
+        SearchingState_Started = 0,
+        
+        SearchingState_Completed = 1,
+    }
+}
