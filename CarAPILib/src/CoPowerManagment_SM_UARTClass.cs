@@ -6,7 +6,7 @@ namespace CarAPILib {
 	/// call to the native object and no managed body runs. Class and member signatures must match
 	/// the type library exactly.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("7C053904-0F17-44ad-91C9-B990CEDADEB8")]
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -5,7 +5,7 @@ namespace CarAPILib {
 	/// Coclass wrapper for the priority sender. Attach a diagnostics device first, then load a
 	/// protocol, before any sending can happen.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("195685BF-0574-48bb-8852-C61B5CD317E6")]
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -5,7 +5,7 @@ namespace CarAPILib {
 	/// Protocol manager coclass; unlike the priority sender, LoadProtocol here returns nothing and
 	/// takes an IDispatch-marshalled object.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("DD427048-2480-4BC2-A20A-578E43556F68")]
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -5,7 +5,7 @@ namespace CarAPILib {
 	/// Recorder coclass. Items are passed as IDispatch objects, and Export writes them out under
 	/// the given directory and file name.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("6BA4F0BE-C3AF-4a04-9C39-155D9318B6C3")]
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

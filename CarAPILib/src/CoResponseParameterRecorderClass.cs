@@ -5,7 +5,7 @@ namespace CarAPILib {
 	/// Exposes events through _IResponseParameterRecorderEvents; the ComSourceInterfaces string is
 	/// double-null terminated as the attribute format requires.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("A646081B-82E4-40A9-84EE-024152955FA4")]
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -5,7 +5,7 @@ namespace CarAPILib {
 	/// Security manager coclass. The pipe ID returned by QueryPipeID is an opaque VARIANT that must
 	/// be passed back unchanged to PipeExchange.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("7570F8B3-3143-43CE-BE13-D231636EB9FA")]
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -5,7 +5,7 @@ namespace CarAPILib {
 	/// Sequence executor coclass with event source _ISequenceExecutorEvents; a CoSequenceProcessor
 	/// can subscribe to it through ListenTo.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("057F837B-968C-4205-813A-9EFEE9B31AE2")]
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -4,7 +4,7 @@ namespace CarAPILib {
 	/// <summary>
 	/// Sequence processor coclass that subscribes to executor events.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("076BD6D0-A4EA-4903-95E6-B73D19BC136F")]
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -7,7 +7,7 @@ namespace CarAPILib {
 	///<para lang="uk">Визначає інтерфейс виконання команд з'єднання</para>
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
-	[System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	[System.Runtime.InteropServices.Guid("23E26209-61AC-4358-AA2F-B72D03DCBE76")]
 	public interface IConnectionControl {
 		

@@ -6,7 +6,7 @@ namespace CarAPILib {
 	/// returns whether the data was handled.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
-	[System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	[System.Runtime.InteropServices.Guid("FEB24FB5-D778-42AD-93D1-D22600D6A53A")]
 	public interface ICustomPacketProcessor {
 		

@@ -6,7 +6,7 @@ namespace CarAPILib {
 	/// native items are never reference-equal.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
-	[System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	[System.Runtime.InteropServices.Guid("896C414E-A984-4c48-9AC6-210AAB113BB9")]
 	public interface IDTCItem {
 		

@@ -5,7 +5,7 @@ namespace CarAPILib {
 	/// Trouble-code processor that fills its store from an exchange sequence.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
-	[System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	[System.Runtime.InteropServices.Guid("4D675E19-EEB7-4b43-A15E-78E789CC0E04")]
 	public interface IDTCProcessor {
 		

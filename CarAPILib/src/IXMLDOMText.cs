@@ -10,7 +10,7 @@ namespace CarAPILib
     /// removed or reordered.
     /// </summary>
     [Guid("2933BF87-7B36-11D2-B20E-00C04F983E60")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IXMLDOMText : IXMLDOMCharacterData
     {

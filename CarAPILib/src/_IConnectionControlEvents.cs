@@ -9,7 +9,7 @@ namespace CarAPILib
     /// </summary>
     [Guid("0F0497BF-81CC-4FF8-86EE-3AB7A4355C21")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _IConnectionControlEvents
     {

@@ -5,7 +5,7 @@ namespace CarAPILib
     
     [Guid("5FA72CF2-4ABB-42E1-8A03-FB9DD5511720")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _IDTCEvents
     {

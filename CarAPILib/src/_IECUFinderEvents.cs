@@ -5,7 +5,7 @@ namespace CarAPILib
     
     [Guid("86431C7E-6EF6-4233-A5E7-F449D3005EEC")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _IECUFinderEvents
     {

@@ -5,7 +5,7 @@ namespace CarAPILib
     
     [Guid("0233155F-3C0D-4139-8F34-EBDA078E19F9")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _IExchangeEvents
     {

@@ -8,7 +8,7 @@ namespace CarAPILib
     /// cannot be changed here alone.
     /// </summary>
     [Guid("2F21369B-A879-4C10-B5B8-C453398DA689")]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface _IPowerManagmentEvents

@@ -5,7 +5,7 @@ namespace CarAPILib
     
     [Guid("95B2DA03-6A50-4DF4-A1E5-7BFAC5B455C8")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _IRCEvents
     {

@@ -5,7 +5,7 @@ namespace CarAPILib
     
     [Guid("D722981A-1DEB-420D-A847-8616AC035DD4")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _IResponseParameterRecorderEvents
     {
