@@ -97,7 +97,7 @@ namespace ME1797
 			selectionLabel.TabIndex = 7;
 			selectionLabel.TextAlign = ContentAlignment.TopRight;
 			AutoScaleDimensions = new SizeF(6f, 13f);
-			base.ClientSize = new Size(506, 393);
+			ClientSize = new Size(506, 393);
 			Controls.Add(selectionComboBox);
 			Controls.Add(progressBar);
 			Controls.Add(statusLabel);
@@ -316,7 +316,6 @@ namespace ME1797
 
 		private CarExchangeStorageLib.IExchangeData ReadChecksum(byte checkSummTyp, byte[] lowCSAdr, byte[] highCSAdr)
 		{
-			CarExchangeStorageLib.IExchangeStorage storage = this.exchangeStorage;
 			uint lowAddress = 0;
 			for (int i = 0; i < lowCSAdr.Length; i++)
 			{
@@ -327,24 +326,24 @@ namespace ME1797
 			{
 				highAddress += (uint)(highCSAdr[i] * Math.Pow(256.0, highCSAdr.Length - (i + 1)));
 			}
-			CarExchangeStorageLib.IExchangeData io = storage.CreateExchangeData(new byte[0], 0, 0);
-			storage.getNVM_CheckSum(checkSummTyp, ref lowAddress, ref highAddress, out io);
-			return io;
+			CarExchangeStorageLib.IExchangeData checksum = exchangeStorage.CreateExchangeData(new byte[0], 0, 0);
+			exchangeStorage.getNVM_CheckSum(checkSummTyp, ref lowAddress, ref highAddress, out checksum);
+			return checksum;
 		}
 
 		private byte GetByte(uint value, byte offset)
 		{
-			return (byte)(value >> checked(offset * 8));
+			return (byte)(value >> (offset * 8));
 		}
 
 		private byte GetWordByte(ushort value, byte offset)
 		{
-			return (byte)(value >> checked(offset * 8));
+			return (byte)(value >> (offset * 8));
 		}
 
 		private bool IsBitSet(uint value, uint bit)
 		{
-			if ((value & checked((uint)Math.Round(unchecked(Math.Pow(2.0, bit))))) != 0)
+			if ((value & checked((uint)Math.Round(Math.Pow(2.0, bit)))) != 0)
 			{
 				return true;
 			}
