@@ -10,7 +10,7 @@ namespace CarExchangeStorageLib
 	{
 		IExchangeData CreateExchangeData(byte[] data, int offset, int count);
 
-		void getNVM_CheckSum(byte checkSumType, ref uint lowAddress, ref uint highAddress, out IExchangeData io);
+		void getNVM_CheckSum(byte checkSumType, ref uint lowAddress, ref uint highAddress, out IExchangeData checksum);
 
 		byte[] getBinaryData();
 

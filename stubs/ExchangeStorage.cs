@@ -20,7 +20,7 @@ namespace Stubs
 			return new ExchangeData(bytes);
 		}
 
-		public void getNVM_CheckSum(byte checkSumType, ref uint lowAddress, ref uint highAddress, out CarExchangeStorageLib.IExchangeData io)
+		public void getNVM_CheckSum(byte checkSumType, ref uint lowAddress, ref uint highAddress, out CarExchangeStorageLib.IExchangeData checksum)
 		{
 			byte[] data = getBinaryData();
 			uint sum = 0;
@@ -28,7 +28,7 @@ namespace Stubs
 			{
 				sum += data[address];
 			}
-			io = new ExchangeData(new byte[] { (byte)(sum >> 24), (byte)(sum >> 16), (byte)(sum >> 8), (byte)sum });
+			checksum = new ExchangeData(new byte[] { (byte)(sum >> 24), (byte)(sum >> 16), (byte)(sum >> 8), (byte)sum });
 		}
 
 		public byte[] getBinaryData()
